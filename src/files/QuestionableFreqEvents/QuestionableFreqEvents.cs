@@ -9,7 +9,7 @@ namespace Agilent.SA.MessageCatalog.files.QuestionableFreqEvents
 	{
 		BBDataClkSynthUnlockedClear = 1507,
 		BBDataClkSynthUnlockedSet = 507,
-		CalOscUnlockedClear = 1513,
+		CalOscUnlockedClear = 1515,
 		CalOscUnlockedSet = 515,
 		DemodulationClear = 1519,
 		DemodulationSet = 519,
