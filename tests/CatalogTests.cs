@@ -3,6 +3,8 @@ using System.Collections.Generic;
 using System.Linq;
 using System.Reflection;
 using Agilent.SA.MessageCatalog;
+using Agilent.SA.MessageCatalog.files.Common;
+using Agilent.SA.MessageCatalog.files.Licensing;
 using Xunit;
 
 namespace Agilent.SA.MessageCatalog.Tests
@@ -28,6 +30,15 @@ namespace Agilent.SA.MessageCatalog.Tests
             Assert.NotEmpty(Keys(keyClass));
             foreach (var key in Keys(keyClass))
                 Assert.Equal(root + "." + key.Name, (string)key.GetValue(null));
+        }
+
+        [Theory]
+        [InlineData(typeof(CommonKeys), typeof(CommonResources))]
+        [InlineData(typeof(LicensingKeys), typeof(LicensingResources))]
+        public void EachKeyNamesItsResourceAndEachResourceHasAKey(Type keyClass, Type resources)
+        {
+            var fromKeys = Keys(keyClass).Select(k => ((string)k.GetValue(null)).Replace('.', '_')).OrderBy(n => n);
+            Assert.Equal(fromKeys, Enum.GetNames(resources).OrderBy(n => n));
         }
 
         [Fact]

@@ -36,5 +36,6 @@ namespace Agilent.SA.MessageCatalog.files.Licensing
 		Licensing_RemovedAutoRestartXSA,
 		Licensing_RemovedPleaseRestartXSA,
 		Licensing_FailedValidation,
+		Licensing_Suspended,
 	}
 }
